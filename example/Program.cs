@@ -1,0 +1,13 @@
+using TranslatorAssistantLib;
+
+namespace Example
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            IMTWorkbenchApplication3 application = new MTWorkbenchApplication(string.Join(" ", args));
+            System.Console.WriteLine(application.GetTranslatedText());
+        }
+    }
+}
